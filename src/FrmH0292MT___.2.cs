@@ -1,9 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.SectionReportModel;
-using GrapeCity.ActiveReports.Viewer.Win.Internal;
 
 namespace H0292MT
 {
