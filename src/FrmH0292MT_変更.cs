@@ -15,10 +15,10 @@ namespace H0292MT
 
 		public FrmH0292MT_変更()
 		{
-			KeyDown+=FrmMT0391_変更_KeyDown;
-			Load+=FrmMT0391_変更_Load;
-			KeyUp+=FrmMT0391_KeyUp;
-			Shown+=FrmMT0391_変更_Shown;
+			KeyDown+=FrmH0292MT_変更_KeyDown;
+			Load+=FrmH0292MT_変更_Load;
+			KeyUp+=FrmH0292MT_変更_KeyUp;
+			Shown+=FrmH0292MT_変更_Shown;
 			// The screen-definition holder and its serializer are created before
 			// InitializeComponent, so they already exist when the handlers wired above run.
 			mXml画面定義 = new mFrmH0292MT.XmlData();
@@ -36,7 +36,7 @@ namespace H0292MT
 			return System.AppDomain.CurrentDomain.BaseDirectory + mstr画面定義_File;
 		}
 
-		private void FrmMT0391_変更_Load(object sender, System.EventArgs e)
+		private void FrmH0292MT_変更_Load(object sender, System.EventArgs e)
 		{
 			using (var reader = new System.IO.StreamReader(画面定義_Path(), Shift_JIS)) {
 				mXml画面定義 = (mFrmH0292MT.XmlData)serializer.Deserialize(reader);
@@ -57,7 +57,7 @@ namespace H0292MT
 			ChkSyobetu_CheckedChanged(ChkSyobetu, System.EventArgs.Empty);
 		}
 
-		private void FrmMT0391_変更_Shown(object sender, System.EventArgs e)
+		private void FrmH0292MT_変更_Shown(object sender, System.EventArgs e)
 		{
 			txtName.Focus();
 		}
@@ -67,14 +67,14 @@ namespace H0292MT
 			txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
 		}
 
-		private void FrmMT0391_変更_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void FrmH0292MT_変更_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode >= System.Windows.Forms.Keys.F1 && e.KeyCode <= System.Windows.Forms.Keys.F24) {
 				Fkey[e.KeyCode - System.Windows.Forms.Keys.F1 + 1] = true;
 			}
 		}
 
-		private void FrmMT0391_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void FrmH0292MT_変更_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode < System.Windows.Forms.Keys.F1 || e.KeyCode > System.Windows.Forms.Keys.F24) {
 				return;
