@@ -9,7 +9,7 @@ namespace H0292MT.Tests
 	// All tests share the one definition file below the test output folder, so they stay in one class.
 	public class FrmH0292MT_変更Tests
 	{
-		private static readonly string File_ = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "INI", "H0292MT_発注元CSV取込.xml");
+		private static readonly string DefinitionFile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "INI", "H0292MT_発注元CSV取込.xml");
 		private static readonly XmlSerializer Serializer = new XmlSerializer(typeof(mFrmH0292MT.XmlData));
 
 		private class Screen : FrmH0292MT_変更
@@ -28,15 +28,15 @@ namespace H0292MT.Tests
 			data.M[28] = true;
 			data.T[28] = true;
 			data.M[61] = true;
-			Directory.CreateDirectory(Path.GetDirectoryName(File_));
-			using (var writer = new StreamWriter(File_, false, Encoding.GetEncoding("Shift_JIS"))) {
+			Directory.CreateDirectory(Path.GetDirectoryName(DefinitionFile));
+			using (var writer = new StreamWriter(DefinitionFile, false, Encoding.GetEncoding("Shift_JIS"))) {
 				Serializer.Serialize(writer, data);
 			}
 		}
 
 		private static mFrmH0292MT.XmlData Read()
 		{
-			using (var reader = new StreamReader(File_, Encoding.GetEncoding("Shift_JIS"))) {
+			using (var reader = new StreamReader(DefinitionFile, Encoding.GetEncoding("Shift_JIS"))) {
 				return (mFrmH0292MT.XmlData)Serializer.Deserialize(reader);
 			}
 		}
